@@ -1,0 +1,6 @@
+public enum FieldType
+{
+    SafeOutput,
+    SafeInput,
+    Constant
+}
