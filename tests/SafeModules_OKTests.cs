@@ -3,7 +3,7 @@ using Xunit;
 public class SafeModules_OKTests
 {
     [Fact]
-    public void CycleSetsStatusFromInputAndFaultToItsOpposite()
+    public void CycleSetsOutputsFromInput()
     {
         var module = new SafeModules_OK { SafetyModuleState = true, SafeModuleFault = true };
         module.__SafeModules_OK();
